@@ -33,12 +33,12 @@ public class OppoBtnClick : MonoBehaviour {
     }
     public void ChangePlat(string str) {
         switch(str) {
-            // Any unrecognised string, including null, hides everything; hwTips is left as it was
-            // in this case.
+            // Any unrecognised string, including null, hides everything.
             default:
                 moreGameBtn.gameObject.SetActive(false);
                 cctsBtn.gameObject.SetActive(false);
                 yinsiBtn.gameObject.SetActive(false);
+                hwTips.SetActive(false);
                 cctsBtn_HW.SetActive(false);
                 shiling.gameObject.SetActive(false);
                 shiling_vivo.gameObject.SetActive(false);
